@@ -10,7 +10,7 @@ using PRIBENIA.HeromaSe.Repository;
 namespace PRIBENIA.HeromaSe.Service
 {
   /// <summary>
-  /// Every method returns a MethodResult; validation failures come back as a ValidationError status
+  /// Every method returns a MethodResult; validation failures come back as an Error status
   /// with a message and are never thrown.
   /// </summary>
   public sealed class HeromaSeService : IHeromaSeService
@@ -36,14 +36,14 @@ namespace PRIBENIA.HeromaSe.Service
       var result = new MethodResult<int>();
       if (workItem == null)
       {
-        result.Status = ReturnStatus.ValidationError;
+        result.Status = ReturnStatus.Error;
         result.ErrorMessage = "workItem should not be null";
         return result;
       }
       //Validate the work item object.
       if(workItem.IsValid() == false )
       {
-        result.Status = ReturnStatus.ValidationError;
+        result.Status = ReturnStatus.Error;
         result.ErrorMessage = workItem.Error;
         return result;
       }

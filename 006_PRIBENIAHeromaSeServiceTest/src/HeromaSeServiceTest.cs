@@ -75,6 +75,42 @@ namespace PRIBENIA.HeromaSe.Service.Test
             });
             Assert.AreEqual(ReturnStatus.Error, result.Status);
         }
+        /// <summary>
+        /// Test that verifies a valid WorkItem is saved with the id the repository gives
+        /// </summary>
+        [TestMethod]
+        public void SaveWorkItem_ValidItem_Success()
+        {
+            var result = _service.SaveWorkItem(new TfsWorkItem
+            {
+                Title = "Title",
+                AreaPath = "Heroma"
+            });
+            Assert.AreEqual(ReturnStatus.Success, result.Status);
+            Assert.AreEqual(new HeromaSeTfsRepository().SaveWorkItem(null), result.Data);
+        }
         #endregion
+
+        /// <summary>
+        /// Test that verifies the work items of the repository are returned
+        /// </summary>
+        [TestMethod]
+        public void GetWorkItems_Success()
+        {
+            var result = _service.GetWorkItems(string.Empty);
+            Assert.AreEqual(ReturnStatus.Success, result.Status);
+            Assert.AreEqual(100, result.Data.Count);
+        }
+
+        /// <summary>
+        /// Test that verifies the area path is returned
+        /// </summary>
+        [TestMethod]
+        public void GetAreaPath_Success()
+        {
+            var result = _service.GetAreaPath();
+            Assert.AreEqual(ReturnStatus.Success, result.Status);
+            Assert.IsNotNull(result.Data);
+        }
     }
 }
