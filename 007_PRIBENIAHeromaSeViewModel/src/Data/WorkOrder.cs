@@ -54,7 +54,13 @@ namespace PRIBENIA.HeromaSe.ViewModel.Data
 
         internal TfsWorkItem AsTfsWorkItem()
         {
-            return new TfsWorkItem();
+            return new TfsWorkItem
+            {
+                Id = Id,
+                Title = Title,
+                AreaPath = AreaPath,
+                CreatedDate = CreatedDate
+            };
         }
 
         /// <summary>
