@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using PELVILIA.ViewModel;
 using PRIBENIA.HeromaSe.Model;
 using PRIBENIA.HeromaSe.ViewModel;
 
@@ -15,6 +16,10 @@ namespace Example
         {
             LoadWorkOrders();
             SaveWorkOrder();
+            LoadEmployees();
+            var savedId = SaveNewEmployee();
+            if (savedId != 0) GetEmployee(savedId);
+            GetEmployee(int.MaxValue);
         }
 
         private static void LoadWorkOrders()
@@ -63,6 +68,69 @@ namespace Example
             PrintCanSave(viewModel);
 
             viewModel.SaveWorkOrderCommand.Execute(null);
+            Wait(done);
+        }
+
+        private static void LoadEmployees()
+        {
+            var done = new ManualResetEvent(false);
+            var viewModel = new EmployeesViewModel();
+            viewModel.LoadEmployeesSuccess += employees =>
+            {
+                Console.WriteLine("{0} employees loaded", employees.Count);
+                foreach (var employee in employees)
+                    Console.WriteLine("  {0} {1} {2} {3}", employee.Id, employee.Name, employee.Email, employee.Address);
+                done.Set();
+            };
+            viewModel.LoadEmployeesFailed += reason =>
+            {
+                Console.WriteLine("Loading employees failed: {0}", reason);
+                done.Set();
+            };
+            viewModel.LoadEmployees();
+            Wait(done);
+        }
+
+        private static int SaveNewEmployee()
+        {
+            var done = new ManualResetEvent(false);
+            var savedId = 0;
+            var viewModel = new EmployeeViewModel();
+            viewModel.SaveEmployeeSuccess += id =>
+            {
+                savedId = id;
+                Console.WriteLine("Employee id '{0}' saved.", id);
+                done.Set();
+            };
+            viewModel.SaveEmployeeFailed += error =>
+            {
+                Console.WriteLine("Saving the employee failed: {0}", error);
+                done.Set();
+            };
+            viewModel.GetEmployee(0);
+            viewModel.Name = "Example Employee";
+            viewModel.Email = "employee@example.org";
+            viewModel.Address = "Example Street 1";
+            viewModel.SaveCommand.Execute(null);
+            Wait(done);
+            return savedId;
+        }
+
+        private static void GetEmployee(int employeeId)
+        {
+            var done = new ManualResetEvent(false);
+            var viewModel = new EmployeeViewModel();
+            viewModel.GetEmployeeSuccess += () =>
+            {
+                Console.WriteLine("Employee {0}: {1}, {2}, {3}", employeeId, viewModel.Name, viewModel.Email, viewModel.Address);
+                done.Set();
+            };
+            viewModel.GetEmployeeFailed += error =>
+            {
+                Console.WriteLine("Getting employee {0} failed: {1}", employeeId, error);
+                done.Set();
+            };
+            viewModel.GetEmployee(employeeId);
             Wait(done);
         }
 
