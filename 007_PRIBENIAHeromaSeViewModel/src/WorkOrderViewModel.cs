@@ -41,15 +41,27 @@ namespace PRIBENIA.HeromaSe.ViewModel
             set
             {
                 if (value == _currentWorkOrder) return;
+                // The previous order is unhooked first, so it no longer requeries the command.
+                if (_currentWorkOrder != null)
+                {
+                    _currentWorkOrder.PropertyChanged -= CurrentWorkOrderPropertyChanged;
+                    _currentWorkOrder.DeliveryInfo.PropertyChanged -= CurrentWorkOrderPropertyChanged;
+                    _currentWorkOrder.OfferInfo.OfferChanged -= CurrentWorkOrderOfferChanged;
+                    _currentWorkOrder.OfferInfo.Offers.ForEach(o => o.PropertyChanged -= CurrentWorkOrderPropertyChanged);
+                }
                 _currentWorkOrder = value;
                 // A null value throws here, because the new order is dereferenced without a check.
                 _currentWorkOrder.PropertyChanged += CurrentWorkOrderPropertyChanged;
                 _currentWorkOrder.DeliveryInfo.PropertyChanged += CurrentWorkOrderPropertyChanged;
                 // Offer lists are replaced when the type changes, so each new list's offers are
                 // hooked when it arrives.
-                _currentWorkOrder.OfferInfo.OfferChanged += () =>
-                    _currentWorkOrder.OfferInfo.Offers.ForEach(o => o.PropertyChanged += CurrentWorkOrderPropertyChanged);
+                _currentWorkOrder.OfferInfo.OfferChanged += CurrentWorkOrderOfferChanged;
             }
+        }
+
+        private void CurrentWorkOrderOfferChanged()
+        {
+            _currentWorkOrder.OfferInfo.Offers.ForEach(o => o.PropertyChanged += CurrentWorkOrderPropertyChanged);
         }
 
         private void CurrentWorkOrderPropertyChanged(object sender, PropertyChangedEventArgs e)
