@@ -43,18 +43,18 @@ namespace PRIBENIA.HeromaSe.Repository
 
                 // Next(1, 100) returns 1 to 99, so ids repeat across the hundred items and dates
                 // fall from yesterday back 99 days.
-                var num1 = rnd.Next(1, 100);
+                var id = rnd.Next(1, 100);
                 workItems.Add(new TfsWorkItem
                                {
-                                   Id = num1, 
+                                   Id = id, 
                                    AreaPath = "Heroma",
-                                   Title = "Test" + num1,
-                                   CreatedDate = DateTime.Today.AddDays(-num1),
+                                   Title = "Test" + id,
+                                   CreatedDate = DateTime.Today.AddDays(-id),
                                });
             }
 
-            // Sorting by CreatedDate puts the smallest num1 first, because a smaller id means a
-            // later date (today minus num1 days); equal ids sort in no set order.
+            // Sorting by CreatedDate puts the smallest id first, because a smaller id means a
+            // later date (today minus id days); equal ids sort in no set order.
             return workItems.OrderByDescending(w=>w.CreatedDate).ToList();
         }
 

@@ -33,16 +33,16 @@ namespace PRIBENIA.HeromaSe.ViewModel
         /// </summary>
         private void GetWorkOrdersCompleted(ObservableCollection<TfsWorkItem> workOrders)
         {
-            var tfsWorkItems = new ObservableCollection<WorkOrderBasic>(); 
+            var workOrderBasics = new ObservableCollection<WorkOrderBasic>(); 
 
             foreach (var tfsWorkItem in workOrders)
             {
-                tfsWorkItems.Add(tfsWorkItem.AsWorkOrderBasic());
+                workOrderBasics.Add(tfsWorkItem.AsWorkOrderBasic());
             }
 
             // WorkOrders raises no change notice, so listeners learn of the new list through
             // LoadWorkOrderSuccess.
-            WorkOrders = tfsWorkItems;
+            WorkOrders = workOrderBasics;
             OnLoadWorkOrderSuccess();
         }
 

@@ -50,11 +50,11 @@ namespace PELVILIA.Views
         }
 
         private void HyperlinkButtonEmployee_OnClick(object sender, RoutedEventArgs e) {
-            var hyperLinkeButton = (HyperlinkButton) sender;
+            var hyperlinkButton = (HyperlinkButton) sender;
            // The Tag is bound to the row's Id, so the Employee page reads it from the "id" query
            // value.
            if (NavigationService != null)
-               NavigationService.Navigate(new System.Uri("/Employee?id=" + hyperLinkeButton.Tag, UriKind.Relative));
+               NavigationService.Navigate(new System.Uri("/Employee?id=" + hyperlinkButton.Tag, UriKind.Relative));
         }
     }
 }
